@@ -1,0 +1,7 @@
+namespace Account_Managment
+{
+    public interface IClear
+    {
+        void clear(string OptionsPath);
+    }
+}

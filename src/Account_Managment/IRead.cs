@@ -1,0 +1,7 @@
+namespace Account_Managment
+{
+    public interface IRead
+    {
+        bool read(string OptionsPath, string proffUserName, string lookFor);
+    }
+}

@@ -1,0 +1,7 @@
+namespace Account_Managment
+{
+    public interface IWrite
+    {
+        void write(string OptionsPath, string UserName);
+    }
+}

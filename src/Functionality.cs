@@ -73,9 +73,8 @@ namespace GUI_Interface
                 PasswordBox.Clear();
             if (string.IsNullOrEmpty(UserNameBox.Text) || UserNameBox.Text == " ")
                 UserNameBox.Text = "Email or username";
-            // Setting UseSystemPasswordChar to false means the typed password shows as plain text,
-            // not masked.
-            PasswordBox.UseSystemPasswordChar = false;
+            // The user is about to type the password, so what is typed is masked.
+            PasswordBox.UseSystemPasswordChar = true;
         }
 
         // These functions are here to set the default text inside the text boxes if the person doesn't inpurt data!

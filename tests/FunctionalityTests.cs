@@ -59,6 +59,7 @@ namespace GUI_Interface.Tests
             functionality.PasswordBoxFix(user, password);
             Assert.Equal("", password.Text);
             Assert.Equal("Email or username", user.Text);
+            Assert.True(password.UseSystemPasswordChar);
 
             user.Text = "alice";
             password.Text = "";

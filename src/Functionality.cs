@@ -137,13 +137,12 @@ namespace GUI_Interface
         public string FixFormate(string UserData)
         {
             System.Text.StringBuilder sb = new System.Text.StringBuilder();
-            string str = UserData;
 
             // Only the plain space character is dropped; tabs and newlines are kept. An empty
             // string gives an empty string, and null input throws.
-            for (int i = 0; i < str.Length; i++)
+            for (int i = 0; i < UserData.Length; i++)
             {
-                char item = str[i];
+                char item = UserData[i];
 
                 if (item == ' ')
                 {
